@@ -1,0 +1,228 @@
+using System;
+using System.Data;
+using System.Windows.Forms;
+using Client.Pub.WinFormsUI.Controls;
+using Common.DataType.Pub;
+using Common.Contract.Pub;
+using Client.Pub.Mainform.Assist;
+using System.Configuration;
+using Client.Pub.Tools;
+namespace Client.Pub.Mainform.Assist.FirstPage
+{
+    public partial class Ctl_TransitRateInfo : UserControl
+    {
+        Client.Pub.Mainform.Assist.WebReference.Service Ob = new WebReference.Service(ConfigurationManager.AppSettings.Get("CostService"));
+        Common.DataType.Pub.UserInfo userinfo = GetUserInfo.GetCurUserInfo;
+        Client.Pub.Tools.CompanyXML companyXml = new CompanyXML();
+        public Ctl_TransitRateInfo(UserInfo _userinfo)
+        {
+            // This overwrites the field initializer's GetUserInfo value with the user passed in by
+            // the caller.
+            userinfo = _userinfo;
+            InitializeComponent();
+        }
+
+        private void Ctl_TransitRateInfo_Load(object sender, EventArgs e)
+        {
+            // The first load reuses the refresh handler, so the picture box acts as the reload
+            // button.
+            pictureBox1_Click(null, null);
+        }
+
+        private void pictureBox1_Click(object sender, EventArgs e)
+        {
+            //读取信息
+            DataTable dt_result = Ob.GetTransitRateInfoToDT(userinfo.CompanyID, userinfo.EmployeeCode.ToString(), userinfo.PassWord);
+            dgv_info.Rows.Clear();
+            // An empty or null result leaves the grid cleared and returns early, so the headers
+            // and chart keep their previous state.
+            if (dt_result != null && dt_result.Rows.Count > 0)
+            {
+                for (int f = 0; f < dt_result.Rows.Count; f++)
+                {
+                    //如果站点为空，则不绑定
+                    if (dt_result.Rows[f].ItemArray[0].ToString().Trim() == "")
+                    { continue; }
+                    int num2 = dgv_info.Rows.Add();
+                    // "无数据" is a placeholder row passed through as text. Any other site value must
+                    // convert to an int company ID, or Convert.ToInt32 throws.
+                    if (dt_result.Rows[f].ItemArray[0].ToString().Trim() == "无数据")
+                        dgv_info.Rows[num2].Cells[0].Value = "无数据";
+                    else
+                        dgv_info.Rows[num2].Cells[0].Value = companyXml.GetCompanyNameFromID(Convert.ToInt32(dt_result.Rows[f].ItemArray[0])).ToString();
+                    // Rates from the service are scaled by 100 for display. For example, 0.95
+                    // becomes "95.00" when the source decimal has scale 2.
+                    dgv_info.Rows[num2].Cells[1].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[1]) * 100).ToString();
+
+                    dgv_info.Rows[num2].Cells[2].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[2]) * 100).ToString();
+
+                    dgv_info.Rows[num2].Cells[3].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[3]) * 100).ToString();
+
+                    dgv_info.Rows[num2].Cells[4].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[4]) * 100).ToString();
+
+                    dgv_info.Rows[num2].Cells[5].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[5]) * 100).ToString();
+
+                    dgv_info.Rows[num2].Cells[6].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[6]) * 100).ToString();
+
+                    dgv_info.Rows[num2].Cells[7].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[7]) * 100).ToString();
+
+                    // The raw site ID goes into the hidden col_CompanyID column, which the cell
+                    // click later reads to query the details.
+                    dgv_info.Rows[num2].Cells[8].Value = dt_result.Rows[f].ItemArray[0].ToString();
+                }
+            }
+            else
+            {
+
+                return;
+            }
+            #region  修改列表头名称
+            //修改列表头名称
+            DataGridViewColumn dc = dgv_info.Columns[1];
+            // Headers are relabelled at run time, with column 1 as six days ago through column 7
+            // as today. This replaces the fixed dates set in the designer.
+            dc.HeaderText = DateTime.Now.AddDays(-6).ToShortDateString();
+            dc = dgv_info.Columns[2];
+            dc.HeaderText = DateTime.Now.AddDays(-5).ToShortDateString();
+            dc = dgv_info.Columns[3];
+            dc.HeaderText = DateTime.Now.AddDays(-4).ToShortDateString();
+            dc = dgv_info.Columns[4];
+            dc.HeaderText = DateTime.Now.AddDays(-3).ToShortDateString();
+            dc = dgv_info.Columns[5];
+            dc.HeaderText = DateTime.Now.AddDays(-2).ToShortDateString();
+            dc = dgv_info.Columns[6];
+            dc.HeaderText = DateTime.Now.AddDays(-1).ToShortDateString();
+            dc = dgv_info.Columns[7];
+            dc.HeaderText = DateTime.Now.ToShortDateString();
+            #endregion
+            //绑定走势数据
+            DataTable dt_chart = new DataTable();
+            dt_chart.Columns.Add("类型");
+            dt_chart.Columns.Add("数值", typeof(decimal));
+            // One DataRow is reused as a template. Rows.Add(dr.ItemArray) copies its current
+            // values, so overwriting dr for the next day does not change rows already added.
+            DataRow dr = dt_chart.NewRow();
+
+
+            dr["类型"] = DateTime.Now.AddDays(-6).ToShortDateString();
+            // Chart values are taken from row 0 of the grid, not from dt_result, so the chart
+            // shows only the first bound row. Each cell is scaled by 100 again here, so a service
+            // value of 0.95 that became "95" in the grid is plotted as 9500.
+            dr["数值"] = (Convert.ToDecimal(dgv_info.Rows[0].Cells["count1"].Value) * 100).ToString();
+            dt_chart.Rows.Add(dr.ItemArray);
+
+            dr["类型"] = DateTime.Now.AddDays(-5).ToShortDateString();
+            dr["数值"] = (Convert.ToDecimal(dgv_info.Rows[0].Cells["count2"].Value) * 100).ToString();
+            dt_chart.Rows.Add(dr.ItemArray);
+
+            dr["类型"] = DateTime.Now.AddDays(-4).ToShortDateString();
+            dr["数值"] = (Convert.ToDecimal(dgv_info.Rows[0].Cells["count3"].Value) * 100).ToString();
+            dt_chart.Rows.Add(dr.ItemArray);
+
+            dr["类型"] = DateTime.Now.AddDays(-3).ToShortDateString();
+            dr["数值"] = (Convert.ToDecimal(dgv_info.Rows[0].Cells["count4"].Value) * 100).ToString();
+            dt_chart.Rows.Add(dr.ItemArray);
+
+            dr["类型"] = DateTime.Now.AddDays(-2).ToShortDateString();
+            dr["数值"] = (Convert.ToDecimal(dgv_info.Rows[0].Cells["count5"].Value) * 100).ToString();
+            dt_chart.Rows.Add(dr.ItemArray);
+
+            dr["类型"] = DateTime.Now.AddDays(-1).ToShortDateString();
+            dr["数值"] = (Convert.ToDecimal(dgv_info.Rows[0].Cells["count6"].Value) * 100).ToString();
+            dt_chart.Rows.Add(dr.ItemArray);
+
+            dr["类型"] = DateTime.Now.ToShortDateString();
+            dr["数值"] = (Convert.ToDecimal(dgv_info.Rows[0].Cells["count7"].Value) * 100).ToString();
+            dt_chart.Rows.Add(dr.ItemArray);
+
+            chartControl1.Series[0].ArgumentDataMember = "类型";
+            chartControl1.Series[0].ValueDataMembers[0] = "数值";
+            chartControl1.Series[0].DataSource = dt_chart;
+
+            // Row 0 is converted to display text only after the chart has read it. Reordering
+            // these steps would make the chart's Convert.ToDecimal fail on the "%" suffix.
+            dgv_info.Rows[0].Cells[1].Value = (Convert.ToDecimal(dgv_info.Rows[0].Cells[1].Value) * 100).ToString() + "%";
+            dgv_info.Rows[0].Cells[2].Value = (Convert.ToDecimal(dgv_info.Rows[0].Cells[2].Value) * 100).ToString() + "%";
+            dgv_info.Rows[0].Cells[3].Value = (Convert.ToDecimal(dgv_info.Rows[0].Cells[3].Value) * 100).ToString() + "%";
+            dgv_info.Rows[0].Cells[4].Value = (Convert.ToDecimal(dgv_info.Rows[0].Cells[4].Value) * 100).ToString() + "%";
+            dgv_info.Rows[0].Cells[5].Value = (Convert.ToDecimal(dgv_info.Rows[0].Cells[5].Value) * 100).ToString() + "%";
+            dgv_info.Rows[0].Cells[6].Value = (Convert.ToDecimal(dgv_info.Rows[0].Cells[6].Value) * 100).ToString() + "%";
+            dgv_info.Rows[0].Cells[7].Value = (Convert.ToDecimal(dgv_info.Rows[0].Cells[7].Value) * 100).ToString() + "%";
+        }
+
+        /// <summary>
+        /// Opens the detail dialog for the clicked cell. Header clicks (row index below zero), rows
+        /// marked "无数据" and cells showing "0%" never reach the service.
+        /// </summary>
+        private void dgv_info_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex < 0)
+                return;
+            if (dgv_info.Rows[e.RowIndex].Cells[0].Value.ToString() == "无数据")
+                return;
+            // This compares against the display text, so it only matches row 0, which alone gets a
+            // "%" suffix. Other rows hold bare numbers and pass this check even when they are
+            // zero.
+            if (dgv_info.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() == "0%")
+            {
+                MessageBox.Show("没有明细数据,请确认！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+            Client.Pub.Mainform.Assist.frm_TuotouRateDetail from = new frm_TuotouRateDetail();
+            int day = -1;//查询天数
+            // Maps the clicked column index to the day value sent to the detail service. Columns 2
+            // through 8 map to 9 down to 3, so each step right lowers the value by one. Any other
+            // column, including 0 and 1, returns without opening the dialog.
+            switch (e.ColumnIndex)
+            {
+                case 2:
+                    day = 9;
+                    break;
+                case 3:
+                    day = 8;
+                    break;
+                case 4:
+                    day = 7;
+                    break;
+                case 5:
+                    day = 6;
+                    break;
+                case 6:
+                    day = 5;
+                    break;
+                case 7:
+                    day = 4;
+                    break;
+                case 8:
+                    day = 3;
+                    break;
+                default:
+                    return;
+            }
+
+            //获取数据
+            DataTable dt = Ob.GetTransitRateDetailInfoToDT(Convert.ToInt32(dgv_info.Rows[e.RowIndex].Cells["col_CompanyID"].Value), day, userinfo.EmployeeCode.ToString(), userinfo.PassWord);
+            // The dialog is created fresh on every click. Clearing its rows before filling them
+            // still leaves it empty when the service returns nothing.
+            from.dgv_PayNote.Rows.Clear();
+            if (dt != null && dt.Rows.Count > 0)
+            {
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    int index = from.dgv_PayNote.Rows.Add();
+                    from.dgv_PayNote.Rows[index].Cells[0].Value = dt.Rows[i].ItemArray[0].ToString();
+                    from.dgv_PayNote.Rows[index].Cells[1].Value = dt.Rows[i].ItemArray[1].ToString();
+                    from.dgv_PayNote.Rows[index].Cells[2].Value = dt.Rows[i].ItemArray[2].ToString();
+                    // Column 3 of the dialog takes item 4 of the detail table, and item 3 is not
+                    // shown.
+                    from.dgv_PayNote.Rows[index].Cells[3].Value = dt.Rows[i].ItemArray[4].ToString();
+                }
+            }
+            from.dgv_PayNote.Columns[2].HeaderText = "发件时间";
+            from.dgv_PayNote.Columns[3].HeaderText = "及时状态";
+            from.Text = "中转及时率";
+            from.ShowDialog();
+        }
+
+    }
+}
