@@ -4,12 +4,7 @@ using System.Data;
 using System.Windows.Forms;
 using Client.Pub.Mainform.Assist.WebReference;
 using Common.DataType.Pub;
-using Common.CommonTools.Pub.ExcelHandle;
-using Client.Pub.WinFormsUI.TreeView;
-using DevComponents.DotNetBar;
-using Client.Pub.Mainform.Assist.Bission;
 using Client.Pub.WinFormsUI.Controls;
-using Client.Pub.HandleException;
 using Client.Pub.Tools;
 namespace Client.Pub.Mainform.Assist
 {

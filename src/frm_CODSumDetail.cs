@@ -6,7 +6,6 @@ using Client.Pub.Mainform.Assist.WebReference;
 using System.Configuration;
 using Common.DataType.Pub;
 using Client.Pub.WinFormsUI.Docking;
-using Common.DataSet.Pub;
 
 namespace Client.Pub.Mainform.Assist
 {

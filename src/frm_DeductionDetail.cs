@@ -29,6 +29,7 @@ namespace Client.Pub.Mainform.Assist
             base.Dispose(disposing);
         }
         public  long companyId = -1;
+        Common.DataType.Pub.UserInfo userinfo = GetUserInfo.GetCurUserInfo;
         CompanyXML companyXml = new CompanyXML();
         IDReplace idr = new IDReplace();
 

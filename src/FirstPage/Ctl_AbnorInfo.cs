@@ -7,7 +7,6 @@ using System.Configuration;
 using Client.Pub.WinFormsUI.Controls;
 using DevExpress.XtraCharts;
 using DevExpress.Utils;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Client.Pub.Mainform.Assist.FirstPage
 {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using Client.Pub.WinFormsUI.Controls;
 using Common.DataType.Pub;
-using Common.Contract.Pub;
 using Client.Pub.Mainform.Assist;
 using System.Configuration;
 using Client.Pub.Tools;

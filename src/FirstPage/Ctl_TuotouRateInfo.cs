@@ -3,13 +3,9 @@ using System.Configuration;
 using System.Data;
 using System.Windows.Forms;
 
-using Client.Pub.WinFormsUI.Forms;
-using Common.DataSet.Pub;
 using Common.DataType.Pub;
 using Client.Pub;
 using Client.Pub.Tools;
-using Client.Pub.Tools.Cache;
-using Client.Pub.Tools.APICall;
 using Client.Pub.Mainform;
 using Client.Pub.Mainform.Assist.WebReference;
 
