@@ -49,21 +49,21 @@ namespace Client.Pub.Mainform.Assist.FirstPage
                         dgv_info.Rows[num2].Cells[0].Value = "无数据";
                     else
                         dgv_info.Rows[num2].Cells[0].Value = companyXml.GetCompanyNameFromID(Convert.ToInt32(dt_result.Rows[f].ItemArray[0])).ToString();
-                    // Rates from the service are scaled by 100 for display. For example, 0.95
-                    // becomes "95.00" when the source decimal has scale 2.
-                    dgv_info.Rows[num2].Cells[1].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[1]) * 100).ToString();
+                    // Rates stay the service's fractions here, as in Ctl_TuotouRateInfo; the chart
+                    // and row 0's text below scale them to percent once.
+                    dgv_info.Rows[num2].Cells[1].Value = dt_result.Rows[f].ItemArray[1].ToString();
 
-                    dgv_info.Rows[num2].Cells[2].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[2]) * 100).ToString();
+                    dgv_info.Rows[num2].Cells[2].Value = dt_result.Rows[f].ItemArray[2].ToString();
 
-                    dgv_info.Rows[num2].Cells[3].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[3]) * 100).ToString();
+                    dgv_info.Rows[num2].Cells[3].Value = dt_result.Rows[f].ItemArray[3].ToString();
 
-                    dgv_info.Rows[num2].Cells[4].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[4]) * 100).ToString();
+                    dgv_info.Rows[num2].Cells[4].Value = dt_result.Rows[f].ItemArray[4].ToString();
 
-                    dgv_info.Rows[num2].Cells[5].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[5]) * 100).ToString();
+                    dgv_info.Rows[num2].Cells[5].Value = dt_result.Rows[f].ItemArray[5].ToString();
 
-                    dgv_info.Rows[num2].Cells[6].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[6]) * 100).ToString();
+                    dgv_info.Rows[num2].Cells[6].Value = dt_result.Rows[f].ItemArray[6].ToString();
 
-                    dgv_info.Rows[num2].Cells[7].Value = (Convert.ToDecimal(dt_result.Rows[f].ItemArray[7]) * 100).ToString();
+                    dgv_info.Rows[num2].Cells[7].Value = dt_result.Rows[f].ItemArray[7].ToString();
 
                     // The raw site ID goes into the hidden col_CompanyID column, which the cell
                     // click later reads to query the details.
@@ -105,8 +105,8 @@ namespace Client.Pub.Mainform.Assist.FirstPage
 
             dr["类型"] = DateTime.Now.AddDays(-6).ToShortDateString();
             // Chart values are taken from row 0 of the grid, not from dt_result, so the chart
-            // shows only the first bound row. Each cell is scaled by 100 again here, so a service
-            // value of 0.95 that became "95" in the grid is plotted as 9500.
+            // shows only the first bound row. Each fraction is scaled to percent here, so a
+            // service value of 0.95 is plotted as 95.
             dr["数值"] = (Convert.ToDecimal(dgv_info.Rows[0].Cells["count1"].Value) * 100).ToString();
             dt_chart.Rows.Add(dr.ItemArray);
 
@@ -169,30 +169,30 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             }
             Client.Pub.Mainform.Assist.frm_TuotouRateDetail from = new frm_TuotouRateDetail();
             int day = -1;//查询天数
-            // Maps the clicked column index to the day value sent to the detail service. Columns 2
-            // through 8 map to 9 down to 3, so each step right lowers the value by one. Any other
-            // column, including 0 and 1, returns without opening the dialog.
+            // Maps the clicked column index to the day value sent to the detail service. Columns 1
+            // through 7 map to 9 down to 3, so each step right lowers the value by one. Any other
+            // column, the station name or the hidden ID, returns without opening the dialog.
             switch (e.ColumnIndex)
             {
-                case 2:
+                case 1:
                     day = 9;
                     break;
-                case 3:
+                case 2:
                     day = 8;
                     break;
-                case 4:
+                case 3:
                     day = 7;
                     break;
-                case 5:
+                case 4:
                     day = 6;
                     break;
-                case 6:
+                case 5:
                     day = 5;
                     break;
-                case 7:
+                case 6:
                     day = 4;
                     break;
-                case 8:
+                case 7:
                     day = 3;
                     break;
                 default:
