@@ -13,11 +13,6 @@ namespace Client.Pub.Mainform.Assist.Tests
     /// </summary>
     public class FirstPageTests
     {
-        static string At(int daysBack, string time)
-        {
-            return DateTime.Today.AddDays(-daysBack).ToString("yyyy-MM-dd") + " " + time;
-        }
-
         static Ctl_AbnorInfo LoadAbnorInfo(UserInfo user)
         {
             Ctl_AbnorInfo control = new Ctl_AbnorInfo(user);
@@ -77,7 +72,7 @@ namespace Client.Pub.Mainform.Assist.Tests
 
             Assert.Equal(new[] { "总部", "北京朝阳站", "上海浦东站" }, shown[0].Rows.Select(r => r[0]));
             Assert.Equal(new[] { "北京朝阳站", "进港", "5", "4", "2", "1", "2" }, shown[0].Rows[1]);
-            Assert.Equal(new[] { "进港", "北京朝阳站", At(0, "08:00"), "T002", "0", "0", "未处理", "延误" }, shown[1].Rows.Single().Take(8));
+            Assert.Equal(new[] { "进港", "北京朝阳站", Ui.At(0, "08:00"), "T002", "0", "0", "未处理", "延误" }, shown[1].Rows.Single().Take(8));
         }
 
         [Fact]
@@ -112,7 +107,7 @@ namespace Client.Pub.Mainform.Assist.Tests
 
             Assert.Equal("出港明细", detail.Title);
             Assert.Equal("出港时间", detail.Headers[3]);
-            Assert.Equal(new[] { new[] { "T009", "3", "12.5", At(0, "00:10") }, new[] { "T010", "2", "7.5", At(0, "00:20") } }, detail.Rows);
+            Assert.Equal(new[] { new[] { "T009", "3", "12.5", Ui.At(0, "00:10") }, new[] { "T010", "2", "7.5", Ui.At(0, "00:20") } }, detail.Rows);
         }
 
         [Fact]
@@ -129,7 +124,7 @@ namespace Client.Pub.Mainform.Assist.Tests
 
             Assert.Equal("中转及时率", detail.Title);
             Assert.Equal(new[] { "发件时间", "及时状态" }, detail.Headers.Skip(2));
-            Assert.Equal(new[] { "T006", At(3, "12:00"), At(3, "23:00"), "及时" }, detail.Rows.Single());
+            Assert.Equal(new[] { "T006", Ui.At(3, "12:00"), Ui.At(3, "23:00"), "及时" }, detail.Rows.Single());
         }
 
         [Fact]
@@ -157,7 +152,7 @@ namespace Client.Pub.Mainform.Assist.Tests
             // Column 6 is two days ago (day 5): T008 went through hub 11 then.
             Shown detail = Assert.Single(Ui.Windows(() => Ui.Click(control, "dgv_info_CellContentClick", 1, 6)));
             Assert.Equal("中转及时率", detail.Title);
-            Assert.Equal(new[] { "T008", At(2, "08:00"), At(2, "09:00"), "及时" }, detail.Rows.Single());
+            Assert.Equal(new[] { "T008", Ui.At(2, "08:00"), Ui.At(2, "09:00"), "及时" }, detail.Rows.Single());
         }
 
         [Fact]
@@ -171,11 +166,11 @@ namespace Client.Pub.Mainform.Assist.Tests
 
             // Column 7 is today: T001 was signed exactly 12 hours after it arrived, T002 a minute later.
             Shown today = Assert.Single(Ui.Windows(() => Ui.Click(control, "dgv_info_CellContentClick", 0, 7)));
-            Assert.Equal(new[] { new[] { "T001", At(0, "08:00"), At(0, "20:00"), "妥投" }, new[] { "T002", At(0, "08:00"), At(0, "20:01"), "非妥投" } }, today.Rows);
+            Assert.Equal(new[] { new[] { "T001", Ui.At(0, "08:00"), Ui.At(0, "20:00"), "妥投" }, new[] { "T002", Ui.At(0, "08:00"), Ui.At(0, "20:01"), "非妥投" } }, today.Rows);
 
             // Column 1 is six days ago.
             Shown sixDaysAgo = Assert.Single(Ui.Windows(() => Ui.Click(control, "dgv_info_CellContentClick", 0, 1)));
-            Assert.Equal(new[] { "T003", At(6, "09:00"), At(6, "10:00"), "妥投" }, sixDaysAgo.Rows.Single());
+            Assert.Equal(new[] { "T003", Ui.At(6, "09:00"), Ui.At(6, "10:00"), "妥投" }, sixDaysAgo.Rows.Single());
         }
 
         [Fact]

@@ -68,6 +68,14 @@ namespace Client.Pub.Mainform.Assist.Tests
             return GetUserInfo.GetCurUserInfo;
         }
 
+        /// <summary>
+        /// A time of TestData.xml as the stand-in writes it: "days back HH:mm" made absolute.
+        /// </summary>
+        public static string At(int daysBack, string time)
+        {
+            return DateTime.Today.AddDays(-daysBack).ToString("yyyy-MM-dd") + " " + time;
+        }
+
         public static T Field<T>(object owner, string name)
         {
             return (T)owner.GetType().GetField(name, Members).GetValue(owner);

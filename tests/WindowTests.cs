@@ -10,11 +10,6 @@ namespace Client.Pub.Mainform.Assist.Tests
     /// </summary>
     public class WindowTests
     {
-        static string At(int daysBack, string time)
-        {
-            return DateTime.Today.AddDays(-daysBack).ToString("yyyy-MM-dd") + " " + time;
-        }
-
         [Fact]
         public void StartShowsTheSixDashboardsOfTheUser()
         {
@@ -55,8 +50,8 @@ namespace Client.Pub.Mainform.Assist.Tests
             }, shown[0].Rows);
             Assert.Equal(new[]
             {
-                new[] { "站点未返总部", "北京朝阳站", "T001", "100.00", At(0, "20:00") },
-                new[] { "站点未返总部", "北京朝阳站", "T002", "50.00", At(0, "20:01") }
+                new[] { "站点未返总部", "北京朝阳站", "T001", "100.00", Ui.At(0, "20:00") },
+                new[] { "站点未返总部", "北京朝阳站", "T002", "50.00", Ui.At(0, "20:01") }
             }, shown[1].Rows);
         }
 
@@ -82,7 +77,7 @@ namespace Client.Pub.Mainform.Assist.Tests
             Shown deductions = Assert.Single(Ui.Windows(() => Ui.Call(main, "menu_Deduction_Click", null, EventArgs.Empty)));
 
             Assert.Equal(new[] { "T006", "T007", "T009", "T010" }, deductions.Rows.Select(r => r[0]));
-            Assert.Equal(new[] { "T006", At(3, "09:00"), "北京朝阳站", "上海浦东站", "到付", "12.00", "0", "C2", "客户乙" }, deductions.Rows[0]);
+            Assert.Equal(new[] { "T006", Ui.At(3, "09:00"), "北京朝阳站", "上海浦东站", "到付", "12.00", "0", "C2", "客户乙" }, deductions.Rows[0]);
             Assert.Equal(new[] { "总部", "月结" }, deductions.Rows[1].Skip(3).Take(2));
         }
 
@@ -104,7 +99,7 @@ namespace Client.Pub.Mainform.Assist.Tests
             Shown deliveries = Assert.Single(Ui.Windows(() => Ui.Call(main, "menu_CustomerDelivery_Click", null, EventArgs.Empty)));
 
             Assert.Equal("客户发货量", deliveries.Title);
-            Assert.Equal(new[] { "客户乙", "T006", "12.00", At(3, "09:00") }, deliveries.Rows[0]);
+            Assert.Equal(new[] { "客户乙", "T006", "12.00", Ui.At(3, "09:00") }, deliveries.Rows[0]);
             Assert.Equal(4, deliveries.Rows.Count);
         }
     }
