@@ -30,7 +30,12 @@ namespace Client.Pub.Mainform.Assist
         private void dgv_PayNote_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // The zero check runs before the column check, so clicking any cell whose text is "0"
-            // shows the notice, not only the amount column; a null cell value throws here.
+            // shows the notice, not only the amount column; a null cell value throws here. A header
+            // click arrives with row index -1 and opens nothing.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             if (this.dgv_PayNote.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() == "0")
             {
                 MessageBox.Show("没有明细数据,请确认！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

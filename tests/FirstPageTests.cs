@@ -108,6 +108,9 @@ namespace Client.Pub.Mainform.Assist.Tests
             Assert.Equal("出港明细", detail.Title);
             Assert.Equal("出港时间", detail.Headers[3]);
             Assert.Equal(new[] { new[] { "T009", "3", "12.5", Ui.At(0, "00:10") }, new[] { "T010", "2", "7.5", Ui.At(0, "00:20") } }, detail.Rows);
+
+            // A header's text (row -1) opens nothing.
+            Assert.Empty(Ui.Windows(() => Ui.Click(control, "dgv_info_CellContentClick", -1, 4)));
         }
 
         [Fact]
@@ -153,6 +156,9 @@ namespace Client.Pub.Mainform.Assist.Tests
             Shown detail = Assert.Single(Ui.Windows(() => Ui.Click(control, "dgv_info_CellContentClick", 1, 6)));
             Assert.Equal("中转及时率", detail.Title);
             Assert.Equal(new[] { "T008", Ui.At(2, "08:00"), Ui.At(2, "09:00"), "及时" }, detail.Rows.Single());
+
+            // A header's text (row -1) opens nothing.
+            Assert.Empty(Ui.Windows(() => Ui.Click(control, "dgv_info_CellContentClick", -1, 6)));
         }
 
         [Fact]
@@ -197,6 +203,9 @@ namespace Client.Pub.Mainform.Assist.Tests
             // Column 8 is today.
             Shown today = Assert.Single(Ui.Windows(() => Ui.Click(control, "dgv_info_CellContentClick", 0, 8)));
             Assert.Equal(new[] { "T001 妥投", "T002 非妥投" }, today.Rows.Select(r => r[0] + " " + r[3]));
+
+            // A header's text (row -1) opens nothing.
+            Assert.Empty(Ui.Windows(() => Ui.Click(control, "dgv_info_CellContentClick", -1, 8)));
         }
 
         [Fact]

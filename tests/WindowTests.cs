@@ -53,6 +53,9 @@ namespace Client.Pub.Mainform.Assist.Tests
                 new[] { "站点未返总部", "北京朝阳站", "T001", "100.00", Ui.At(0, "20:00") },
                 new[] { "站点未返总部", "北京朝阳站", "T002", "50.00", Ui.At(0, "20:01") }
             }, shown[1].Rows);
+
+            // A header's text (row -1) opens nothing.
+            Assert.Empty(Ui.Windows(() => Ui.Click(new frm_CODSumDetail(), "dgv_PayNote_CellContentClick", -1, 2)));
         }
 
         [Fact]

@@ -130,6 +130,9 @@ namespace Client.Pub.Mainform.Assist.FirstPage
 
         private void dgv_info_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A header click arrives with row index -1 and opens nothing.
+            if (e.RowIndex < 0)
+                return;
             // A displayed count of "0" means the server has no detail rows, so no query is made.
             if (this.dgv_info.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() == "0")
             {

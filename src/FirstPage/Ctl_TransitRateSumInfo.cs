@@ -245,7 +245,8 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             // first, so a hub whose name is "0" would still get the no-details message. The check
             // box in column 0 never reaches the message, because its value is a bool and never the
             // string "0". Reading Value here assumes the row was filled by the query, since an
-            // empty cell would throw.
+            // empty cell would throw. A header click arrives with row index -1 and opens nothing.
+            if (e.RowIndex < 0) return;
             if (this.dgv_info.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() == "0")
             {
                 MessageBox.Show("没有明细数据,请确认！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Information);

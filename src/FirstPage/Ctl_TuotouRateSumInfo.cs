@@ -603,7 +603,9 @@ namespace Client.Pub.Mainform.Assist.FirstPage
         {
             // This runs before the column switch, so it also runs for the checkbox and name
             // columns. A cell whose text is exactly "0" shows a message and opens nothing. A rate
-            // cell reads like "0%" once loaded, so it does not match here.
+            // cell reads like "0%" once loaded, so it does not match here. A header click arrives
+            // with row index -1 and opens nothing.
+            if (e.RowIndex < 0) return;
             if (dgv_info.Rows[e.RowIndex].Cells[e.ColumnIndex].Value.ToString() == "0")
             {
                 MessageBox.Show("没有明细数据,请确认！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
