@@ -75,6 +75,9 @@ namespace Client.Pub.Mainform.Assist.FirstPage
 
                 return;
             }
+            // Every site may have been blank and skipped; then there is no row 0 to chart.
+            if (dgv_info.Rows.Count == 0)
+                return;
             #region  修改列表头名称
             //修改列表头名称
             DataGridViewColumn dc = dgv_info.Columns[1];

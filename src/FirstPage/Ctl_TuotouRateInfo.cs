@@ -85,6 +85,11 @@ namespace Client.Pub.Mainform.Assist.FirstPage
                 // chart keep their previous contents.
                 return;//数据为空跳出
             }
+            // Every row may have been skipped for a blank ID; then there is no row 0 to chart.
+            if (dgv_info.Rows.Count == 0)
+            {
+                return;
+            }
 
             //动态换表头的时间
             dgv_info.Columns[1].HeaderText = DateTime.Now.AddDays(-6).ToShortDateString(); ;
