@@ -145,7 +145,7 @@ namespace Client.Pub.Mainform.Assist.FirstPage
                 int i = -1;
                 // Odd columns (1, 3, 5) are last month and map to 0. Even columns (2, 4, 6) are
                 // this month and map to 1. The value is passed as the period argument of the
-                // detail query.
+                // detail query; the station name opens nothing.
                 switch (e.ColumnIndex)
                 {
                     case 1:
@@ -166,6 +166,8 @@ namespace Client.Pub.Mainform.Assist.FirstPage
                     case 6:
                         i = 1;
                         break;
+                    default:
+                        return;
                 }
 
                 // The company ID comes from the grid row rather than from userinfo, so the query
