@@ -63,9 +63,9 @@ namespace Client.Pub.Mainform.Assist.FirstPage
                     if (dt.Rows[i].ItemArray[0].ToString().Trim() == "") continue;
                     int index = this.dgv_info.Rows.Add();
 
-                    // Only the first two source rows start checked, so the first chart shows at
-                    // most two hubs. If row 0 or 1 was skipped above, fewer than two are checked.
-                    if (i == 0 || i == 1)
+                    // Only the first two grid rows start checked, so the first chart shows at
+                    // most two hubs, also when a blank source row was skipped above.
+                    if (index == 0 || index == 1)
                     {
                         this.dgv_info.Rows[index].Cells[0].Value = true;
                     }
@@ -91,8 +91,9 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             }
             else
             {
-                // With no data the grid stays cleared, and both the headers and the chart are left
-                // as they were.
+                // With no data the grid stays cleared and the headers are left as they were; the
+                // chart is redrawn from the empty grid, so it drops the old lines.
+                CreateLineView7();
                 return;
             }
 

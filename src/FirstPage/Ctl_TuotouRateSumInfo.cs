@@ -84,9 +84,9 @@ namespace Client.Pub.Mainform.Assist.FirstPage
                     }
 
                     int index = dgv_info.Rows.Add();
-                    // This tests the source index i, not the grid index. If row 0 or 1 was skipped
-                    // as blank, fewer than two stations start checked.
-                    if (i == 0 || i == 1)
+                    // This tests the grid index, so the first two stations shown start checked
+                    // even when a blank row was skipped.
+                    if (index == 0 || index == 1)
                     {
                         dgv_info.Rows[index].Cells[0].Value = true;
                     }
@@ -114,8 +114,9 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             }
             else
             {
-                // With no data, the grid has already been cleared, but the headers and chart are
-                // left as they were.
+                // With no data, the grid has already been cleared and the headers are left as
+                // they were; the chart is redrawn from the empty grid.
+                CreateLineView7();
                 return;
             }
 
