@@ -37,37 +37,37 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             // and chart keep their previous state.
             if (dt_result != null && dt_result.Rows.Count > 0)
             {
-                for (int f = 0; f < dt_result.Rows.Count; f++)
+                for (int i = 0; i < dt_result.Rows.Count; i++)
                 {
                     //如果站点为空，则不绑定
-                    if (dt_result.Rows[f].ItemArray[0].ToString().Trim() == "")
+                    if (dt_result.Rows[i].ItemArray[0].ToString().Trim() == "")
                     { continue; }
-                    int num2 = dgv_info.Rows.Add();
+                    int index = dgv_info.Rows.Add();
                     // "无数据" is a placeholder row passed through as text. Any other site value must
                     // convert to an int company ID, or Convert.ToInt32 throws.
-                    if (dt_result.Rows[f].ItemArray[0].ToString().Trim() == "无数据")
-                        dgv_info.Rows[num2].Cells[0].Value = "无数据";
+                    if (dt_result.Rows[i].ItemArray[0].ToString().Trim() == "无数据")
+                        dgv_info.Rows[index].Cells[0].Value = "无数据";
                     else
-                        dgv_info.Rows[num2].Cells[0].Value = companyXml.GetCompanyNameFromID(Convert.ToInt32(dt_result.Rows[f].ItemArray[0])).ToString();
+                        dgv_info.Rows[index].Cells[0].Value = companyXml.GetCompanyNameFromID(Convert.ToInt32(dt_result.Rows[i].ItemArray[0])).ToString();
                     // Rates stay the service's fractions here, as in Ctl_TuotouRateInfo; the chart
                     // and row 0's text below scale them to percent once.
-                    dgv_info.Rows[num2].Cells[1].Value = dt_result.Rows[f].ItemArray[1].ToString();
+                    dgv_info.Rows[index].Cells[1].Value = dt_result.Rows[i].ItemArray[1].ToString();
 
-                    dgv_info.Rows[num2].Cells[2].Value = dt_result.Rows[f].ItemArray[2].ToString();
+                    dgv_info.Rows[index].Cells[2].Value = dt_result.Rows[i].ItemArray[2].ToString();
 
-                    dgv_info.Rows[num2].Cells[3].Value = dt_result.Rows[f].ItemArray[3].ToString();
+                    dgv_info.Rows[index].Cells[3].Value = dt_result.Rows[i].ItemArray[3].ToString();
 
-                    dgv_info.Rows[num2].Cells[4].Value = dt_result.Rows[f].ItemArray[4].ToString();
+                    dgv_info.Rows[index].Cells[4].Value = dt_result.Rows[i].ItemArray[4].ToString();
 
-                    dgv_info.Rows[num2].Cells[5].Value = dt_result.Rows[f].ItemArray[5].ToString();
+                    dgv_info.Rows[index].Cells[5].Value = dt_result.Rows[i].ItemArray[5].ToString();
 
-                    dgv_info.Rows[num2].Cells[6].Value = dt_result.Rows[f].ItemArray[6].ToString();
+                    dgv_info.Rows[index].Cells[6].Value = dt_result.Rows[i].ItemArray[6].ToString();
 
-                    dgv_info.Rows[num2].Cells[7].Value = dt_result.Rows[f].ItemArray[7].ToString();
+                    dgv_info.Rows[index].Cells[7].Value = dt_result.Rows[i].ItemArray[7].ToString();
 
                     // The raw site ID goes into the hidden col_CompanyID column, which the cell
                     // click later reads to query the details.
-                    dgv_info.Rows[num2].Cells[8].Value = dt_result.Rows[f].ItemArray[0].ToString();
+                    dgv_info.Rows[index].Cells[8].Value = dt_result.Rows[i].ItemArray[0].ToString();
                 }
             }
             else
@@ -80,22 +80,15 @@ namespace Client.Pub.Mainform.Assist.FirstPage
                 return;
             #region  修改列表头名称
             //修改列表头名称
-            DataGridViewColumn dc = dgv_info.Columns[1];
             // Headers are relabelled at run time, with column 1 as six days ago through column 7
             // as today. This replaces the fixed dates set in the designer.
-            dc.HeaderText = DateTime.Now.AddDays(-6).ToShortDateString();
-            dc = dgv_info.Columns[2];
-            dc.HeaderText = DateTime.Now.AddDays(-5).ToShortDateString();
-            dc = dgv_info.Columns[3];
-            dc.HeaderText = DateTime.Now.AddDays(-4).ToShortDateString();
-            dc = dgv_info.Columns[4];
-            dc.HeaderText = DateTime.Now.AddDays(-3).ToShortDateString();
-            dc = dgv_info.Columns[5];
-            dc.HeaderText = DateTime.Now.AddDays(-2).ToShortDateString();
-            dc = dgv_info.Columns[6];
-            dc.HeaderText = DateTime.Now.AddDays(-1).ToShortDateString();
-            dc = dgv_info.Columns[7];
-            dc.HeaderText = DateTime.Now.ToShortDateString();
+            dgv_info.Columns[1].HeaderText = DateTime.Now.AddDays(-6).ToShortDateString();
+            dgv_info.Columns[2].HeaderText = DateTime.Now.AddDays(-5).ToShortDateString();
+            dgv_info.Columns[3].HeaderText = DateTime.Now.AddDays(-4).ToShortDateString();
+            dgv_info.Columns[4].HeaderText = DateTime.Now.AddDays(-3).ToShortDateString();
+            dgv_info.Columns[5].HeaderText = DateTime.Now.AddDays(-2).ToShortDateString();
+            dgv_info.Columns[6].HeaderText = DateTime.Now.AddDays(-1).ToShortDateString();
+            dgv_info.Columns[7].HeaderText = DateTime.Now.ToShortDateString();
             #endregion
             //绑定走势数据
             DataTable dt_chart = new DataTable();
@@ -170,7 +163,7 @@ namespace Client.Pub.Mainform.Assist.FirstPage
                 MessageBox.Show("没有明细数据,请确认！", "提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 return;
             }
-            Client.Pub.Mainform.Assist.frm_TuotouRateDetail from = new frm_TuotouRateDetail();
+            frm_TuotouRateDetail frm = new frm_TuotouRateDetail();
             int day = -1;//查询天数
             // Maps the clicked column index to the day value sent to the detail service. Columns 1
             // through 7 map to 9 down to 3, so each step right lowers the value by one. Any other
@@ -206,24 +199,24 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             DataTable dt = Ob.GetTransitRateDetailInfoToDT(Convert.ToInt32(dgv_info.Rows[e.RowIndex].Cells["col_CompanyID"].Value), day, userinfo.EmployeeCode.ToString(), userinfo.PassWord);
             // The dialog is created fresh on every click. Clearing its rows before filling them
             // still leaves it empty when the service returns nothing.
-            from.dgv_PayNote.Rows.Clear();
+            frm.dgv_PayNote.Rows.Clear();
             if (dt != null && dt.Rows.Count > 0)
             {
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    int index = from.dgv_PayNote.Rows.Add();
-                    from.dgv_PayNote.Rows[index].Cells[0].Value = dt.Rows[i].ItemArray[0].ToString();
-                    from.dgv_PayNote.Rows[index].Cells[1].Value = dt.Rows[i].ItemArray[1].ToString();
-                    from.dgv_PayNote.Rows[index].Cells[2].Value = dt.Rows[i].ItemArray[2].ToString();
+                    int index = frm.dgv_PayNote.Rows.Add();
+                    frm.dgv_PayNote.Rows[index].Cells[0].Value = dt.Rows[i].ItemArray[0].ToString();
+                    frm.dgv_PayNote.Rows[index].Cells[1].Value = dt.Rows[i].ItemArray[1].ToString();
+                    frm.dgv_PayNote.Rows[index].Cells[2].Value = dt.Rows[i].ItemArray[2].ToString();
                     // Column 3 of the dialog takes item 4 of the detail table, and item 3 is not
                     // shown.
-                    from.dgv_PayNote.Rows[index].Cells[3].Value = dt.Rows[i].ItemArray[4].ToString();
+                    frm.dgv_PayNote.Rows[index].Cells[3].Value = dt.Rows[i].ItemArray[4].ToString();
                 }
             }
-            from.dgv_PayNote.Columns[2].HeaderText = "发件时间";
-            from.dgv_PayNote.Columns[3].HeaderText = "及时状态";
-            from.Text = "中转及时率";
-            from.ShowDialog();
+            frm.dgv_PayNote.Columns[2].HeaderText = "发件时间";
+            frm.dgv_PayNote.Columns[3].HeaderText = "及时状态";
+            frm.Text = "中转及时率";
+            frm.ShowDialog();
         }
 
     }
