@@ -168,7 +168,7 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             DevExpress.XtraCharts.LineSeriesView lineSeriesView3 = new DevExpress.XtraCharts.LineSeriesView();
             DataGridViewCellStyle dataGridViewCellStyle1 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
-            System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(Ctl_TuotouRateSumInfo));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Ctl_TuotouRateSumInfo));
             this.panel2 = new System.Windows.Forms.Panel();
             this.lbl_Info = new System.Windows.Forms.Label();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
@@ -341,7 +341,7 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             this.dgv_info.GridColor = System.Drawing.Color.FromArgb(((int)(((byte)(208)))), ((int)(((byte)(215)))), ((int)(((byte)(229)))));
             this.dgv_info.Location = new System.Drawing.Point(3, 17);
             this.dgv_info.MergeColumnHeaderBackColor = System.Drawing.SystemColors.Control;
-            this.dgv_info.MergeColumnNames = ((System.Collections.Generic.List<string>)(componentResourceManager.GetObject("dgv_info.MergeColumnNames")));
+            this.dgv_info.MergeColumnNames = ((System.Collections.Generic.List<string>)(resources.GetObject("dgv_info.MergeColumnNames")));
             this.dgv_info.Name = "dgv_info";
             this.dgv_info.RowTemplate.Height = 23;
             this.dgv_info.Size = new System.Drawing.Size(1024, 229);
@@ -436,7 +436,7 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             // 
             // pictureBox1
             // 
-            this.pictureBox1.Image = ((System.Drawing.Image)(componentResourceManager.GetObject("pictureBox1.Image")));
+            this.pictureBox1.Image = ((System.Drawing.Image)(resources.GetObject("pictureBox1.Image")));
             this.pictureBox1.Location = new System.Drawing.Point(2, 2);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(24, 24);
@@ -616,8 +616,8 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             // A shipment counts as on time when its third column's time is no later than its
             // second column's time plus this many hours. Example: 2nd = 08:00, 3rd = 19:30 is on
             // time; 3rd = 20:01 is late.
-            int additionalDate = 12;
-            frm_TuotouRateDetail frm_TuotouRateDetail = new frm_TuotouRateDetail();
+            int addhours = 12;
+            frm_TuotouRateDetail frm = new frm_TuotouRateDetail();
             int dayIndex = -1;
             if (e.ColumnIndex == 0)
             {
@@ -664,33 +664,33 @@ namespace Client.Pub.Mainform.Assist.FirstPage
                 return;
             }
 
-            DataTable dtAll = Ob.GetTuotouRateDetailInfoToDT(Convert.ToInt32(dgv_info.Rows[e.RowIndex].Cells["col_CompanyID"].Value), dayIndex, userinfo.EmployeeCode.ToString(), userinfo.PassWord);
-            frm_TuotouRateDetail.dgv_PayNote.Rows.Clear();
-            if (dtAll != null && dtAll.Rows.Count > 0)
+            DataTable dt = Ob.GetTuotouRateDetailInfoToDT(Convert.ToInt32(dgv_info.Rows[e.RowIndex].Cells["col_CompanyID"].Value), dayIndex, userinfo.EmployeeCode.ToString(), userinfo.PassWord);
+            frm.dgv_PayNote.Rows.Clear();
+            if (dt != null && dt.Rows.Count > 0)
             {
-                for (int i = 0; i < dtAll.Rows.Count; i++)
+                for (int i = 0; i < dt.Rows.Count; i++)
                 {
 
-                    int index = frm_TuotouRateDetail.dgv_PayNote.Rows.Add();
-                    frm_TuotouRateDetail.dgv_PayNote.Rows[index].Cells[0].Value = dtAll.Rows[i].ItemArray[0].ToString();
-                    frm_TuotouRateDetail.dgv_PayNote.Rows[index].Cells[1].Value = dtAll.Rows[i].ItemArray[1].ToString();
-                    frm_TuotouRateDetail.dgv_PayNote.Rows[index].Cells[2].Value = dtAll.Rows[i].ItemArray[2].ToString();
+                    int index = frm.dgv_PayNote.Rows.Add();
+                    frm.dgv_PayNote.Rows[index].Cells[0].Value = dt.Rows[i].ItemArray[0].ToString();
+                    frm.dgv_PayNote.Rows[index].Cells[1].Value = dt.Rows[i].ItemArray[1].ToString();
+                    frm.dgv_PayNote.Rows[index].Cells[2].Value = dt.Rows[i].ItemArray[2].ToString();
                     // Both the second and third columns must parse as DateTime, or
                     // Convert.ToDateTime throws. The comparison is inclusive, so a shipment
                     // exactly at the limit counts as on time.
-                    if (Convert.ToDateTime(dtAll.Rows[i].ItemArray[1]).AddHours(additionalDate) >= Convert.ToDateTime(dtAll.Rows[i].ItemArray[2]))
+                    if (Convert.ToDateTime(dt.Rows[i].ItemArray[1]).AddHours(addhours) >= Convert.ToDateTime(dt.Rows[i].ItemArray[2]))
                     {
-                        frm_TuotouRateDetail.dgv_PayNote.Rows[index].Cells[3].Value = "妥投";
+                        frm.dgv_PayNote.Rows[index].Cells[3].Value = "妥投";
                     }
                     else
                     {
-                        frm_TuotouRateDetail.dgv_PayNote.Rows[index].Cells[3].Value = "非妥投";
+                        frm.dgv_PayNote.Rows[index].Cells[3].Value = "非妥投";
                     }
                 }
             }
             // The dialog opens even when the service returns no rows, and then shows an empty
             // grid.
-            frm_TuotouRateDetail.ShowDialog();
+            frm.ShowDialog();
         }
 
 
