@@ -133,26 +133,26 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             tbl1.Rows.Add(new object[] { "进港异常票：未处理", InnUcountN });
 
             // A new series is created each time instead of rebinding the designer series.
-            Series sInBar = new Series("进港", ViewType.Pie);
-            sInBar.ValueDataMembers[0] = "Value";
-            sInBar.ArgumentDataMember = "Name";
-            sInBar.DataSource = tbl1;
+            Series sInPie = new Series("进港", ViewType.Pie);
+            sInPie.ValueDataMembers[0] = "Value";
+            sInPie.ArgumentDataMember = "Name";
+            sInPie.DataSource = tbl1;
             // Clearing first removes the designer-defined series and any series left from an
             // earlier refresh, so repeated refreshes do not stack extra pies.
             chartControl1.Series.Clear();
-            chartControl1.Series.AddRange(new Series[] { sInBar });
+            chartControl1.Series.AddRange(new Series[] { sInPie });
             // The legend shows the name and the raw count. The slice labels below show the
             // percentage.
-            sInBar.LegendPointOptions.PointView = PointView.ArgumentAndValues;
+            sInPie.LegendPointOptions.PointView = PointView.ArgumentAndValues;
             //tooltip开关
-            sInBar.ToolTipEnabled = DefaultBoolean.True;
+            sInPie.ToolTipEnabled = DefaultBoolean.True;
 
-            ((PiePointOptions)sInBar.PointOptions).PercentOptions.ValueAsPercent = true;
+            ((PiePointOptions)sInPie.PointOptions).PercentOptions.ValueAsPercent = true;
             // With ValueAsPercent on, each slice value becomes its share of the pie and is
             // formatted as a whole percent. For example, 180 of 200 shows as 90% and 5 of 200
             // shows as 3% after rounding, so the labels may not add up to exactly 100%.
-            sInBar.PointOptions.ValueNumericOptions.Format = NumericFormat.Percent;
-            sInBar.PointOptions.ValueNumericOptions.Precision = 0;
+            sInPie.PointOptions.ValueNumericOptions.Format = NumericFormat.Percent;
+            sInPie.PointOptions.ValueNumericOptions.Precision = 0;
             #endregion
 
             #region 出港构造图表数据源
@@ -166,21 +166,21 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             tbl2.Rows.Add(new object[] { "出港异常票：已处理", OyUcountN });
             tbl2.Rows.Add(new object[] { "出港异常票：未处理", OnUcountN });
 
-            Series sOutBar = new Series("出港", ViewType.Pie);
-            sOutBar.ValueDataMembers[0] = "Value";
-            sOutBar.ArgumentDataMember = "Name";
-            sOutBar.DataSource = tbl2;
+            Series sOutPie = new Series("出港", ViewType.Pie);
+            sOutPie.ValueDataMembers[0] = "Value";
+            sOutPie.ArgumentDataMember = "Name";
+            sOutPie.DataSource = tbl2;
             // Clearing here matters for the same reason as the inbound chart: otherwise the
             // designer series and earlier runs would stay on chartControl2.
             chartControl2.Series.Clear();
-            chartControl2.Series.AddRange(new Series[] { sOutBar });
-            sOutBar.LegendPointOptions.PointView = PointView.ArgumentAndValues;
+            chartControl2.Series.AddRange(new Series[] { sOutPie });
+            sOutPie.LegendPointOptions.PointView = PointView.ArgumentAndValues;
             //tooltip开关
-            sOutBar.ToolTipEnabled = DefaultBoolean.True;
+            sOutPie.ToolTipEnabled = DefaultBoolean.True;
 
-            ((PiePointOptions)sOutBar.PointOptions).PercentOptions.ValueAsPercent = true;
-            sOutBar.PointOptions.ValueNumericOptions.Format = NumericFormat.Percent;
-            sOutBar.PointOptions.ValueNumericOptions.Precision = 0;
+            ((PiePointOptions)sOutPie.PointOptions).PercentOptions.ValueAsPercent = true;
+            sOutPie.PointOptions.ValueNumericOptions.Format = NumericFormat.Percent;
+            sOutPie.PointOptions.ValueNumericOptions.Precision = 0;
             #endregion
         }
 
