@@ -29,25 +29,25 @@ namespace Client.Pub.Mainform.Assist.FirstPage
 
         private void pictureBox1_Click(object sender, EventArgs e)
         {
-            DataTable incomebill = Ob.GetOutAirInfoToDT(userinfo.CompanyID, userinfo.EmployeeCode.ToString(), userinfo.PassWord);//获取统计信息
+            DataTable outairbill = Ob.GetOutAirInfoToDT(userinfo.CompanyID, userinfo.EmployeeCode.ToString(), userinfo.PassWord);//获取统计信息
 
             // The grid is cleared before the result is checked. On an empty result the grid stays
             // empty while the charts keep their previous data.
             this.dgv_info.Rows.Clear();
 
-            if (incomebill != null && incomebill.Rows.Count > 0)
+            if (outairbill != null && outairbill.Rows.Count > 0)
             {
                 // The grid only ever holds this one row. Result columns 4, 5 and 6 are last
                 // month's waybills, pieces and weight, and 7, 8 and 9 are this month's, so the
                 // grid cells alternate last month and this month.
                 int i = this.dgv_info.Rows.Add();
                 this.dgv_info.Rows[i].Cells[0].Value = userinfo.CompanyName;
-                this.dgv_info.Rows[i].Cells[1].Value = incomebill.Rows[0].ItemArray[4].ToString();
-                this.dgv_info.Rows[i].Cells[2].Value = incomebill.Rows[0].ItemArray[7].ToString();
-                this.dgv_info.Rows[i].Cells[3].Value = incomebill.Rows[0].ItemArray[5].ToString();
-                this.dgv_info.Rows[i].Cells[4].Value = incomebill.Rows[0].ItemArray[8].ToString();
-                this.dgv_info.Rows[i].Cells[5].Value = incomebill.Rows[0].ItemArray[6].ToString();
-                this.dgv_info.Rows[i].Cells[6].Value = incomebill.Rows[0].ItemArray[9].ToString();
+                this.dgv_info.Rows[i].Cells[1].Value = outairbill.Rows[0].ItemArray[4].ToString();
+                this.dgv_info.Rows[i].Cells[2].Value = outairbill.Rows[0].ItemArray[7].ToString();
+                this.dgv_info.Rows[i].Cells[3].Value = outairbill.Rows[0].ItemArray[5].ToString();
+                this.dgv_info.Rows[i].Cells[4].Value = outairbill.Rows[0].ItemArray[8].ToString();
+                this.dgv_info.Rows[i].Cells[5].Value = outairbill.Rows[0].ItemArray[6].ToString();
+                this.dgv_info.Rows[i].Cells[6].Value = outairbill.Rows[0].ItemArray[9].ToString();
                 // The hidden CompanyID cell is what the detail click reads back, so it must stay
                 // in the last column.
                 this.dgv_info.Rows[i].Cells[7].Value = userinfo.CompanyID;
@@ -142,29 +142,29 @@ namespace Client.Pub.Mainform.Assist.FirstPage
             {
                 frm_InAirDetail frm = new frm_InAirDetail();
 
-                int i = -1;
+                int period = -1;
                 // Odd columns (1, 3, 5) are last month and map to 0. Even columns (2, 4, 6) are
                 // this month and map to 1. The value is passed as the period argument of the
                 // detail query; the station name opens nothing.
                 switch (e.ColumnIndex)
                 {
                     case 1:
-                        i = 0;
+                        period = 0;
                         break;
                     case 3:
-                        i = 0;
+                        period = 0;
                         break;
                     case 5:
-                        i = 0;
+                        period = 0;
                         break;
                     case 2:
-                        i = 1;
+                        period = 1;
                         break;
                     case 4:
-                        i = 1;
+                        period = 1;
                         break;
                     case 6:
-                        i = 1;
+                        period = 1;
                         break;
                     default:
                         return;
@@ -172,18 +172,18 @@ namespace Client.Pub.Mainform.Assist.FirstPage
 
                 // The company ID comes from the grid row rather than from userinfo, so the query
                 // follows whichever row was clicked.
-                DataTable incomedbilldetail = Ob.GetOutAirDetailInfoToDT(Convert.ToInt32(this.dgv_info.Rows[e.RowIndex].Cells["col_CompanyID"].Value), i, userinfo.EmployeeCode.ToString(), userinfo.PassWord);
+                DataTable outairbilldetail = Ob.GetOutAirDetailInfoToDT(Convert.ToInt32(this.dgv_info.Rows[e.RowIndex].Cells["col_CompanyID"].Value), period, userinfo.EmployeeCode.ToString(), userinfo.PassWord);
 
                 frm.dgv_PayNote.Rows.Clear();
-                if (incomedbilldetail != null && incomedbilldetail.Rows.Count > 0)
+                if (outairbilldetail != null && outairbilldetail.Rows.Count > 0)
                 {
-                    for (int k = 0; k < incomedbilldetail.Rows.Count; k++)
+                    for (int k = 0; k < outairbilldetail.Rows.Count; k++)
                     {
                         int j = frm.dgv_PayNote.Rows.Add();
-                        frm.dgv_PayNote.Rows[j].Cells[0].Value = incomedbilldetail.Rows[k].ItemArray[2].ToString();
-                        frm.dgv_PayNote.Rows[j].Cells[1].Value = incomedbilldetail.Rows[k].ItemArray[3].ToString();
-                        frm.dgv_PayNote.Rows[j].Cells[2].Value = incomedbilldetail.Rows[k].ItemArray[4].ToString();
-                        frm.dgv_PayNote.Rows[j].Cells[3].Value = incomedbilldetail.Rows[k].ItemArray[1].ToString();                     
+                        frm.dgv_PayNote.Rows[j].Cells[0].Value = outairbilldetail.Rows[k].ItemArray[2].ToString();
+                        frm.dgv_PayNote.Rows[j].Cells[1].Value = outairbilldetail.Rows[k].ItemArray[3].ToString();
+                        frm.dgv_PayNote.Rows[j].Cells[2].Value = outairbilldetail.Rows[k].ItemArray[4].ToString();
+                        frm.dgv_PayNote.Rows[j].Cells[3].Value = outairbilldetail.Rows[k].ItemArray[1].ToString();                     
                     }
                 }
 
