@@ -50,8 +50,8 @@ namespace Client.Pub.Mainform.Assist
 
             // Column 0 holds the return direction text, and the switch must match it exactly; any
             // other text opens no dialog.
-            string str = this.dgv_PayNote.Rows[e.RowIndex].Cells[0].Value.ToString();
-            switch (str)
+            string returnType = this.dgv_PayNote.Rows[e.RowIndex].Cells[0].Value.ToString();
+            switch (returnType)
             {
                 case "站点未返总部":
                     {
